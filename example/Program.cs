@@ -1,8 +1,8 @@
 using System;
 
 /// <summary>
-/// Does the engine's part: the first touch of PersistenceManager.Instance starts it, then each
-/// job is used once and every value read is printed.
+/// Starts the persistence manager by its first touch of PersistenceManager.Instance, then calls
+/// each of its methods once and prints every value read.
 /// </summary>
 public class Program
 {

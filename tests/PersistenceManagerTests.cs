@@ -2,8 +2,8 @@ using System;
 using Xunit;
 
 /// <summary>
-/// Each job through PersistenceManager.Instance; the stored values live for the whole process,
-/// so every test uses keys of its own.
+/// Tests PersistenceManager through PersistenceManager.Instance; the stored values live for the
+/// whole process, so every test uses keys of its own.
 /// </summary>
 public class PersistenceManagerTests
 {
