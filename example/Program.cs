@@ -2,7 +2,7 @@ using System;
 
 /// <summary>
 /// Starts the persistence manager by its first touch of PersistenceManager.Instance, then calls
-/// each of its methods once and prints every value read.
+/// each of its public methods and prints every value read.
 /// </summary>
 public class Program
 {
